@@ -1,0 +1,6 @@
+namespace ConnectionDLL
+{
+    public class EmptyConnection
+    {
+    }
+}
