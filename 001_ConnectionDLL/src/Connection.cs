@@ -22,6 +22,11 @@ namespace ConnectionDLL
 	/// </summary>
 	public class Connection
 	{
+		// The token endpoint's and Graph's base addresses, read from the environment each time a
+		// URL is built, so that a caller can point them elsewhere between calls.
+		static string LoginUrl => Environment.GetEnvironmentVariable("CONNECTION_LOGIN_URL") ?? "https://login.windows.net/";
+		static string GraphUrl => Environment.GetEnvironmentVariable("CONNECTION_GRAPH_URL") ?? "https://graph.microsoft.com/";
+
 		/// <summary>
 		/// Returns an empty string on any failure. strError is set only when an exception or a
 		/// non-empty transport error message is available, so a non-OK status alone can leave it
@@ -33,7 +38,7 @@ namespace ConnectionDLL
 
 			try
 			{ 
-				RestClient TokenClient = new RestClient("https://login.windows.net/" + strTenantId + "/oauth2/token" + "?api-version=1.0");
+				RestClient TokenClient = new RestClient(LoginUrl + strTenantId + "/oauth2/token" + "?api-version=1.0");
 				TokenClient.Timeout = 300000;
 				var TokenRequest = new RestRequest(Method.POST);
 				TokenRequest.AddHeader("Content-Type", "application/x-www-form-urlencoded");
@@ -103,7 +108,7 @@ namespace ConnectionDLL
 				// TLS 1.2.
 				System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-				RestClient TokenClient = new RestClient("https://login.windows.net/" + strTenantId + "/oauth2/token" + "?api-version=1.0");
+				RestClient TokenClient = new RestClient(LoginUrl + strTenantId + "/oauth2/token" + "?api-version=1.0");
 				TokenClient.Timeout = 300000;
 				var TokenRequest = new RestRequest(Method.POST);
 				TokenRequest.AddHeader("Content-Type", "application/x-www-form-urlencoded");
@@ -305,7 +310,7 @@ namespace ConnectionDLL
 			try
 			{
 
-				string url = "https://graph.microsoft.com/v1.0/users";
+				string url = GraphUrl + "v1.0/users";
 				string accessToken = GetAccessTokenForGraph(ref strTenantId, ref strClientId, ref strClientSecret, ref errorMessage);
 				// On a token failure the method returns before the output file is touched, so
 				// nothing is written.
@@ -427,7 +432,7 @@ namespace ConnectionDLL
 			try
 			{
 				//Get Graph Access Token
-				string url = "https://graph.microsoft.com/v1.0/groups?$filter=groupTypes/any(c:c+eq+'Unified')";
+				string url = GraphUrl + "v1.0/groups?$filter=groupTypes/any(c:c+eq+'Unified')";
 				string accessToken = GetAccessTokenForGraph(ref strTenantId, ref strClientId, ref strClientSecret, ref errorMessage);
 				if (string.IsNullOrEmpty(accessToken))
 				{
