@@ -40,14 +40,15 @@ namespace GraphStandIn
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
-				(int status, string body) = (400, "");
+				int status;
+				string body;
 				try
 				{
 					(status, body) = Serve(context.Request);
 				}
 				catch (Exception exp)
 				{
-					body = Error("invalid_request", exp.Message);
+					(status, body) = (400, Error("invalid_request", exp.Message));
 				}
 				byte[] bytes = Encoding.UTF8.GetBytes(body);
 				context.Response.StatusCode = status;
