@@ -63,12 +63,14 @@ public class ConnectionTests : IClassFixture<StandIn>
 	}
 
 	[Fact]
-	public void WrongSecretGivesNoTokenAndLeavesTheErrorText()
+	public void WrongSecretGivesNoTokenAndSetsTheErrorText()
 	{
 		strClientSecret = "wrong";
 		Assert.Equal("", connection.GetAccessToken(ref strTenantId, ref strClientId, ref strClientSecret, ref strError));
+		Assert.Equal("401 Unauthorized", strError);
+		strError = "unchanged";
 		Assert.Equal("", connection.GetAccessTokenForGraph(ref strTenantId, ref strClientId, ref strClientSecret, ref strError));
-		Assert.Equal("unchanged", strError);
+		Assert.Equal("401 Unauthorized", strError);
 	}
 
 	[Fact]
@@ -110,11 +112,37 @@ public class ConnectionTests : IClassFixture<StandIn>
 	}
 
 	[Fact]
-	public void ExportsWithWrongSecretWriteNothing()
+	public void ExportsWithWrongSecretReportAnErrorAndWriteNothing()
 	{
 		strClientSecret = "wrong";
-		connection.GetOneDriveUsers(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath);
-		connection.GetUnifiedGroupList(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath);
+		Assert.NotEqual("", connection.GetOneDriveUsers(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath));
+		Assert.NotEqual("", connection.GetUnifiedGroupList(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath));
 		Assert.False(File.Exists(strFilePath));
+	}
+
+	[Fact]
+	public void ExportsWithAFailedFirstPageReportAnErrorAndWriteNothing()
+	{
+		string standIn = Environment.GetEnvironmentVariable("CONNECTION_GRAPH_URL");
+		// The token still comes, but Graph answers 404 at this address.
+		Environment.SetEnvironmentVariable("CONNECTION_GRAPH_URL", standIn + "missing/");
+		try
+		{
+			Assert.Equal("404 Not Found", connection.GetOneDriveUsers(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath));
+			Assert.Equal("404 Not Found", connection.GetUnifiedGroupList(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath));
+			Assert.False(File.Exists(strFilePath));
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("CONNECTION_GRAPH_URL", standIn);
+		}
+	}
+
+	[Fact]
+	public void UsersExportIntoAMissingFolderReportsAnError()
+	{
+		// The trace file goes to the part before the last '\', a folder that does not exist.
+		strFilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "out") + "\\users.txt";
+		Assert.NotEqual("", connection.GetOneDriveUsers(ref strTenantId, ref strClientId, ref strClientSecret, ref strFilePath));
 	}
 }

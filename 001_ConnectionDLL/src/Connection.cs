@@ -28,9 +28,8 @@ namespace ConnectionDLL
 		static string GraphUrl => Environment.GetEnvironmentVariable("CONNECTION_GRAPH_URL") ?? "https://graph.microsoft.com/";
 
 		/// <summary>
-		/// Returns an empty string on any failure. strError is set only when an exception or a
-		/// non-empty transport error message is available, so a non-OK status alone can leave it
-		/// unchanged.
+		/// Returns an empty string on any failure. strError is set to the exception's or the
+		/// transport's error message, or else to a non-OK status and its description.
 		/// </summary>
 		public string GetAccessToken(ref string strTenantId, ref string strClientId, ref string strClientSecret, ref string strError)
 		{
@@ -65,6 +64,10 @@ namespace ConnectionDLL
 						{
 							strError = errMsg;
 						}
+					}
+					else
+					{
+						strError = (int)TokenResponse.StatusCode + " " + TokenResponse.StatusDescription;
 					}
 					//Exceptions caught but error thrown are handled by RestClient itself    
 					// So check for error codes rather than catching the exception
@@ -129,6 +132,10 @@ namespace ConnectionDLL
 						{
 							strError = errMsg;
 						}
+					}
+					else
+					{
+						strError = (int)TokenResponse.StatusCode + " " + TokenResponse.StatusDescription;
 					}
 					//Exceptions caught but error thrown are handled by RestClient itself    
 					// So check for error codes rather than catching the exception
@@ -299,16 +306,14 @@ namespace ConnectionDLL
 			string errorMessage = "";
 			string fullPath = stringFilePath;
 			
-			int lastSlash = fullPath.LastIndexOf('\\');
-			string firstPath = fullPath.Substring(0, lastSlash + 1);
-			string fileName = "Connection.txt";
-			string targetPath = firstPath + fileName;
-			File.AppendAllText(targetPath, "GetOneDriveUsers");
-			File.AppendAllText(targetPath, "\r\n");
-
-
 			try
 			{
+				int lastSlash = fullPath.LastIndexOf('\\');
+				string firstPath = fullPath.Substring(0, lastSlash + 1);
+				string fileName = "Connection.txt";
+				string targetPath = firstPath + fileName;
+				File.AppendAllText(targetPath, "GetOneDriveUsers");
+				File.AppendAllText(targetPath, "\r\n");
 
 				string url = GraphUrl + "v1.0/users";
 				string accessToken = GetAccessTokenForGraph(ref strTenantId, ref strClientId, ref strClientSecret, ref errorMessage);
@@ -363,6 +368,10 @@ namespace ConnectionDLL
 					// The list is written once, after all pages are read. Output is appended, so
 					// repeated runs add to the existing file.
 					File.AppendAllText(stringFilePath, strNameGroupList);
+				}
+				else
+				{
+					errorMessage = ODResponse.ErrorMessage ?? (int)ODResponse.StatusCode + " " + ODResponse.StatusDescription;
 				}
 
 				File.AppendAllText(targetPath, "GetOneDriveUsers_End");
@@ -473,6 +482,10 @@ namespace ConnectionDLL
 					}
 
 					File.AppendAllText(stringFilePath, strNameGroupList);
+				}
+				else
+				{
+					errorMessage = GrResponse.ErrorMessage ?? (int)GrResponse.StatusCode + " " + GrResponse.StatusDescription;
 				}
 
 			}
