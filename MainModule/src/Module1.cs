@@ -3,75 +3,77 @@ using System.Runtime.CompilerServices;
 internal partial class Module1
 {
 	/// <summary>
-	/// Copies the dispatch wrapper in dispatchSrc into get and returns get, so a caller can copy
-	/// and use the target in one expression. Every Copy helper in this class has this same shape
-	/// and differs only in the wrapper type. A change to how the copy works belongs in onj, because
-	/// editing one helper would make it disagree with all the others.
+	/// Copies the dispatch wrapper in dispatchSrc into dispatchDst and returns dispatchDst, so a
+	/// caller can copy and use the target in one expression. Every Copy helper in this class has
+	/// this same shape and differs only in the wrapper type. A change to how the copy works belongs
+	/// in CopyDispatchDriver, because editing one helper would make it disagree with all the
+	/// others.
 	/// </summary>
-	internal static unsafe IAttachment* CopyAttachment(IAttachment* get, IAttachment* dispatchSrc)
+	internal static unsafe IAttachment* CopyAttachment(IAttachment* dispatchDst, IAttachment* dispatchSrc)
 	{
 		// Both pointers are reinterpreted as COleDispatchDriver with no runtime check. This holds
 		// only while each wrapper type begins with a COleDispatchDriver at offset zero; for any
-		// other layout, unrelated memory would be handed to onj. The target goes first and the
-		// source second, and swapping them would copy the target over the source.
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		// The result is the caller's own get pointer, not a new object. It refers to the same
-		// storage and lives exactly as long as that storage does.
-		return get;
+		// other layout, unrelated memory would be handed to CopyDispatchDriver. The target goes
+		// first and the source second, and swapping them would copy the target over the source.
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		// The result is the caller's own dispatchDst pointer, not a new object. It refers to the
+		// same storage and lives exactly as long as that storage does.
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// Collection wrappers get the same single call as item wrappers. This helper never iterates or
-	/// duplicates elements; whatever is copied is only what onj copies of the dispatch driver.
+	/// duplicates elements; whatever is copied is only what CopyDispatchDriver copies of the
+	/// dispatch driver.
 	/// </summary>
-	internal static unsafe IAttachments* CopyAttachments(IAttachments* get, IAttachments* dispatchSrc)
+	internal static unsafe IAttachments* CopyAttachments(IAttachments* dispatchDst, IAttachments* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IAddressEntry* CopyAddressEntry(IAddressEntry* get, IAddressEntry* dispatchSrc)
+	internal static unsafe IAddressEntry* CopyAddressEntry(IAddressEntry* dispatchDst, IAddressEntry* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IAddressEntries* CopyAddressEntries(IAddressEntries* get, IAddressEntries* dispatchSrc)
+	internal static unsafe IAddressEntries* CopyAddressEntries(IAddressEntries* dispatchDst, IAddressEntries* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
-	/// Neither pointer is checked for null before the cast. The effect of a null get or a null
-	/// dispatchSrc is decided entirely inside onj.
+	/// Neither pointer is checked for null before the cast. The effect of a null dispatchDst or a
+	/// null dispatchSrc is decided entirely inside CopyDispatchDriver.
 	/// </summary>
-	internal static unsafe ISafeRecipient* CopySafeRecipient(ISafeRecipient* get, ISafeRecipient* dispatchSrc)
+	internal static unsafe ISafeRecipient* CopySafeRecipient(ISafeRecipient* dispatchDst, ISafeRecipient* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeRecipients* CopySafeRecipients(ISafeRecipients* get, ISafeRecipients* dispatchSrc)
+	internal static unsafe ISafeRecipients* CopySafeRecipients(ISafeRecipients* dispatchDst, ISafeRecipients* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// Only the COleDispatchDriver part of each wrapper is passed on. Anything a wrapper type holds
-	/// beyond that part is never seen by onj and is not copied by this call.
+	/// beyond that part is never seen by CopyDispatchDriver and is not copied by this call.
 	/// </summary>
-	internal static unsafe _IBaseItem* CopyBaseItem(_IBaseItem* get, _IBaseItem* dispatchSrc)
+	internal static unsafe _IBaseItem* CopyBaseItem(_IBaseItem* dispatchDst, _IBaseItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe _ISafeItem* CopySafeItem(_ISafeItem* get, _ISafeItem* dispatchSrc)
+	internal static unsafe _ISafeItem* CopySafeItem(_ISafeItem* dispatchDst, _ISafeItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
@@ -79,122 +81,122 @@ internal partial class Module1
 	/// ISafeContactItem at the call site. The body itself would accept any two dispatch drivers, so
 	/// mixing types needs an explicit pointer cast by the caller.
 	/// </summary>
-	internal static unsafe ISafeContactItem* CopySafeContactItem(ISafeContactItem* get, ISafeContactItem* dispatchSrc)
+	internal static unsafe ISafeContactItem* CopySafeContactItem(ISafeContactItem* dispatchDst, ISafeContactItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeAppointmentItem* CopySafeAppointmentItem(ISafeAppointmentItem* get, ISafeAppointmentItem* dispatchSrc)
+	internal static unsafe ISafeAppointmentItem* CopySafeAppointmentItem(ISafeAppointmentItem* dispatchDst, ISafeAppointmentItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeMailItem* CopySafeMailItem(ISafeMailItem* get, ISafeMailItem* dispatchSrc)
+	internal static unsafe ISafeMailItem* CopySafeMailItem(ISafeMailItem* dispatchDst, ISafeMailItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeTaskItem* CopySafeTaskItem(ISafeTaskItem* get, ISafeTaskItem* dispatchSrc)
+	internal static unsafe ISafeTaskItem* CopySafeTaskItem(ISafeTaskItem* dispatchDst, ISafeTaskItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeJournalItem* CopySafeJournalItem(ISafeJournalItem* get, ISafeJournalItem* dispatchSrc)
+	internal static unsafe ISafeJournalItem* CopySafeJournalItem(ISafeJournalItem* dispatchDst, ISafeJournalItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeMeetingItem* CopySafeMeetingItem(ISafeMeetingItem* get, ISafeMeetingItem* dispatchSrc)
+	internal static unsafe ISafeMeetingItem* CopySafeMeetingItem(ISafeMeetingItem* dispatchDst, ISafeMeetingItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafePostItem* CopySafePostItem(ISafePostItem* get, ISafePostItem* dispatchSrc)
+	internal static unsafe ISafePostItem* CopySafePostItem(ISafePostItem* dispatchDst, ISafePostItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IMAPIUtils* CopyMAPIUtils(IMAPIUtils* get, IMAPIUtils* dispatchSrc)
+	internal static unsafe IMAPIUtils* CopyMAPIUtils(IMAPIUtils* dispatchDst, IMAPIUtils* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// Event-interface wrappers are copied exactly like object wrappers. Nothing in these helpers
 	/// treats an event interface differently from the object it belongs to.
 	/// </summary>
-	internal static unsafe IMAPIUtilsEvents* CopyMAPIUtilsEvents(IMAPIUtilsEvents* get, IMAPIUtilsEvents* dispatchSrc)
+	internal static unsafe IMAPIUtilsEvents* CopyMAPIUtilsEvents(IMAPIUtilsEvents* dispatchDst, IMAPIUtilsEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeMAPIFolder* CopySafeMAPIFolder(ISafeMAPIFolder* get, ISafeMAPIFolder* dispatchSrc)
+	internal static unsafe ISafeMAPIFolder* CopySafeMAPIFolder(ISafeMAPIFolder* dispatchDst, ISafeMAPIFolder* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeCurrentUser* CopySafeCurrentUser(ISafeCurrentUser* get, ISafeCurrentUser* dispatchSrc)
+	internal static unsafe ISafeCurrentUser* CopySafeCurrentUser(ISafeCurrentUser* dispatchDst, ISafeCurrentUser* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeTable* CopySafeTable(ISafeTable* get, ISafeTable* dispatchSrc)
+	internal static unsafe ISafeTable* CopySafeTable(ISafeTable* dispatchDst, ISafeTable* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeDistList* CopySafeDistList(ISafeDistList* get, ISafeDistList* dispatchSrc)
+	internal static unsafe ISafeDistList* CopySafeDistList(ISafeDistList* dispatchDst, ISafeDistList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IAddressLists* CopyAddressLists(IAddressLists* get, IAddressLists* dispatchSrc)
+	internal static unsafe IAddressLists* CopyAddressLists(IAddressLists* dispatchDst, IAddressLists* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IAddressList* CopyAddressList(IAddressList* get, IAddressList* dispatchSrc)
+	internal static unsafe IAddressList* CopyAddressList(IAddressList* dispatchDst, IAddressList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeItems* CopySafeItems(ISafeItems* get, ISafeItems* dispatchSrc)
+	internal static unsafe ISafeItems* CopySafeItems(ISafeItems* dispatchDst, ISafeItems* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IMessageItem* CopyMessageItem(IMessageItem* get, IMessageItem* dispatchSrc)
+	internal static unsafe IMessageItem* CopyMessageItem(IMessageItem* dispatchDst, IMessageItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe _IMAPITable* CopyMAPITable(_IMAPITable* get, _IMAPITable* dispatchSrc)
+	internal static unsafe _IMAPITable* CopyMAPITable(_IMAPITable* dispatchDst, _IMAPITable* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IDeletedItems* CopyDeletedItems(IDeletedItems* get, IDeletedItems* dispatchSrc)
+	internal static unsafe IDeletedItems* CopyDeletedItems(IDeletedItems* dispatchDst, IDeletedItems* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
@@ -202,203 +204,203 @@ internal partial class Module1
 	/// convert between unrelated pointer types, so an IRestrictionAnd* cannot be passed where an
 	/// _IRestriction* is expected.
 	/// </summary>
-	internal static unsafe _IRestriction* CopyRestriction(_IRestriction* get, _IRestriction* dispatchSrc)
+	internal static unsafe _IRestriction* CopyRestriction(_IRestriction* dispatchDst, _IRestriction* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe _IRestrictionCollection* CopyRestrictionCollection(_IRestrictionCollection* get, _IRestrictionCollection* dispatchSrc)
+	internal static unsafe _IRestrictionCollection* CopyRestrictionCollection(_IRestrictionCollection* dispatchDst, _IRestrictionCollection* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionAnd* CopyRestrictionAnd(IRestrictionAnd* get, IRestrictionAnd* dispatchSrc)
+	internal static unsafe IRestrictionAnd* CopyRestrictionAnd(IRestrictionAnd* dispatchDst, IRestrictionAnd* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionBitmask* CopyRestrictionBitmask(IRestrictionBitmask* get, IRestrictionBitmask* dispatchSrc)
+	internal static unsafe IRestrictionBitmask* CopyRestrictionBitmask(IRestrictionBitmask* dispatchDst, IRestrictionBitmask* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionCompareProps* CopyRestrictionCompareProps(IRestrictionCompareProps* get, IRestrictionCompareProps* dispatchSrc)
+	internal static unsafe IRestrictionCompareProps* CopyRestrictionCompareProps(IRestrictionCompareProps* dispatchDst, IRestrictionCompareProps* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionContent* CopyRestrictionContent(IRestrictionContent* get, IRestrictionContent* dispatchSrc)
+	internal static unsafe IRestrictionContent* CopyRestrictionContent(IRestrictionContent* dispatchDst, IRestrictionContent* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionExist* CopyRestrictionExist(IRestrictionExist* get, IRestrictionExist* dispatchSrc)
+	internal static unsafe IRestrictionExist* CopyRestrictionExist(IRestrictionExist* dispatchDst, IRestrictionExist* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionNot* CopyRestrictionNot(IRestrictionNot* get, IRestrictionNot* dispatchSrc)
+	internal static unsafe IRestrictionNot* CopyRestrictionNot(IRestrictionNot* dispatchDst, IRestrictionNot* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionOr* CopyRestrictionOr(IRestrictionOr* get, IRestrictionOr* dispatchSrc)
+	internal static unsafe IRestrictionOr* CopyRestrictionOr(IRestrictionOr* dispatchDst, IRestrictionOr* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionProperty* CopyRestrictionProperty(IRestrictionProperty* get, IRestrictionProperty* dispatchSrc)
+	internal static unsafe IRestrictionProperty* CopyRestrictionProperty(IRestrictionProperty* dispatchDst, IRestrictionProperty* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionSize* CopyRestrictionSize(IRestrictionSize* get, IRestrictionSize* dispatchSrc)
+	internal static unsafe IRestrictionSize* CopyRestrictionSize(IRestrictionSize* dispatchDst, IRestrictionSize* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRestrictionSub* CopyRestrictionSub(IRestrictionSub* get, IRestrictionSub* dispatchSrc)
+	internal static unsafe IRestrictionSub* CopyRestrictionSub(IRestrictionSub* dispatchDst, IRestrictionSub* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ITableFilter* CopyTableFilter(ITableFilter* get, ITableFilter* dispatchSrc)
+	internal static unsafe ITableFilter* CopyTableFilter(ITableFilter* dispatchDst, ITableFilter* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe INamedProperty* CopyNamedProperty(INamedProperty* get, INamedProperty* dispatchSrc)
+	internal static unsafe INamedProperty* CopyNamedProperty(INamedProperty* dispatchDst, INamedProperty* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IPropList* CopyPropList(IPropList* get, IPropList* dispatchSrc)
+	internal static unsafe IPropList* CopyPropList(IPropList* dispatchDst, IPropList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeReportItem* CopySafeReportItem(ISafeReportItem* get, ISafeReportItem* dispatchSrc)
+	internal static unsafe ISafeReportItem* CopySafeReportItem(ISafeReportItem* dispatchDst, ISafeReportItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ISafeInspector* CopySafeInspector(ISafeInspector* get, ISafeInspector* dispatchSrc)
+	internal static unsafe ISafeInspector* CopySafeInspector(ISafeInspector* dispatchDst, ISafeInspector* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IPlainTextEditor* CopyPlainTextEditor(IPlainTextEditor* get, IPlainTextEditor* dispatchSrc)
+	internal static unsafe IPlainTextEditor* CopyPlainTextEditor(IPlainTextEditor* dispatchDst, IPlainTextEditor* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRTFEditor* CopyRTFEditor(IRTFEditor* get, IRTFEditor* dispatchSrc)
+	internal static unsafe IRTFEditor* CopyRTFEditor(IRTFEditor* dispatchDst, IRTFEditor* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe ITextAttributes* CopyTextAttributes(ITextAttributes* get, ITextAttributes* dispatchSrc)
+	internal static unsafe ITextAttributes* CopyTextAttributes(ITextAttributes* dispatchDst, ITextAttributes* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IFontStyle* CopyFontStyle(IFontStyle* get, IFontStyle* dispatchSrc)
+	internal static unsafe IFontStyle* CopyFontStyle(IFontStyle* dispatchDst, IFontStyle* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IConsistentAttributes* CopyConsistentAttributes(IConsistentAttributes* get, IConsistentAttributes* dispatchSrc)
+	internal static unsafe IConsistentAttributes* CopyConsistentAttributes(IConsistentAttributes* dispatchDst, IConsistentAttributes* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IParagraphAttributes* CopyParagraphAttributes(IParagraphAttributes* get, IParagraphAttributes* dispatchSrc)
+	internal static unsafe IParagraphAttributes* CopyParagraphAttributes(IParagraphAttributes* dispatchDst, IParagraphAttributes* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
-	/// The same pointer may be passed as both get and dispatchSrc. The helper forwards it unchanged
-	/// and leaves the result of that self-copy to onj.
+	/// The same pointer may be passed as both dispatchDst and dispatchSrc. The helper forwards it
+	/// unchanged and leaves the result of that self-copy to CopyDispatchDriver.
 	/// </summary>
-	internal static unsafe IRDOSession* CopyRDOSession(IRDOSession* get, IRDOSession* dispatchSrc)
+	internal static unsafe IRDOSession* CopyRDOSession(IRDOSession* dispatchDst, IRDOSession* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOSessionEvents* CopyRDOSessionEvents(IRDOSessionEvents* get, IRDOSessionEvents* dispatchSrc)
+	internal static unsafe IRDOSessionEvents* CopyRDOSessionEvents(IRDOSessionEvents* dispatchDst, IRDOSessionEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// The lower-case type name is used as declared. The helper works the same as its neighbours.
 	/// </summary>
-	internal static unsafe iRDOStores* CopyRDOStores(iRDOStores* get, iRDOStores* dispatchSrc)
+	internal static unsafe iRDOStores* CopyRDOStores(iRDOStores* dispatchDst, iRDOStores* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOStoresEvents* CopyRDOStoresEvents(IRDOStoresEvents* get, IRDOStoresEvents* dispatchSrc)
+	internal static unsafe IRDOStoresEvents* CopyRDOStoresEvents(IRDOStoresEvents* dispatchDst, IRDOStoresEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe _MAPIProp* CopyMAPIProp(_MAPIProp* get, _MAPIProp* dispatchSrc)
+	internal static unsafe _MAPIProp* CopyMAPIProp(_MAPIProp* dispatchDst, _MAPIProp* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFolder* CopyRDOFolder(IRDOFolder* get, IRDOFolder* dispatchSrc)
+	internal static unsafe IRDOFolder* CopyRDOFolder(IRDOFolder* dispatchDst, IRDOFolder* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressBook* CopyRDOAddressBook(IRDOAddressBook* get, IRDOAddressBook* dispatchSrc)
+	internal static unsafe IRDOAddressBook* CopyRDOAddressBook(IRDOAddressBook* dispatchDst, IRDOAddressBook* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFolderEvents* CopyRDOFolderEvents(IRDOFolderEvents* get, IRDOFolderEvents* dispatchSrc)
+	internal static unsafe IRDOFolderEvents* CopyRDOFolderEvents(IRDOFolderEvents* dispatchDst, IRDOFolderEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOStore* CopyRDOStore(IRDOStore* get, IRDOStore* dispatchSrc)
+	internal static unsafe IRDOStore* CopyRDOStore(IRDOStore* dispatchDst, IRDOStore* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
@@ -406,74 +408,74 @@ internal partial class Module1
 	/// distinct, and calling the store helper would require a cast that drops the compiler's type
 	/// check.
 	/// </summary>
-	internal static unsafe IRDOPstStore* CopyRDOPstStore(IRDOPstStore* get, IRDOPstStore* dispatchSrc)
+	internal static unsafe IRDOPstStore* CopyRDOPstStore(IRDOPstStore* dispatchDst, IRDOPstStore* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOStoreEvents* CopyRDOStoreEvents(IRDOStoreEvents* get, IRDOStoreEvents* dispatchSrc)
+	internal static unsafe IRDOStoreEvents* CopyRDOStoreEvents(IRDOStoreEvents* dispatchDst, IRDOStoreEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// The Exchange store, mailbox store and public folders store each have their own helper for
 	/// the same reason. None of them can be passed where an IRDOStore* is expected without a cast.
 	/// </summary>
-	internal static unsafe IRDOExchangeStore* CopyRDOExchangeStore(IRDOExchangeStore* get, IRDOExchangeStore* dispatchSrc)
+	internal static unsafe IRDOExchangeStore* CopyRDOExchangeStore(IRDOExchangeStore* dispatchDst, IRDOExchangeStore* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOExchangeMailboxStore* CopyRDOExchangeMailboxStore(IRDOExchangeMailboxStore* get, IRDOExchangeMailboxStore* dispatchSrc)
+	internal static unsafe IRDOExchangeMailboxStore* CopyRDOExchangeMailboxStore(IRDOExchangeMailboxStore* dispatchDst, IRDOExchangeMailboxStore* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOMail* CopyRDOMail(IRDOMail* get, IRDOMail* dispatchSrc)
+	internal static unsafe IRDOMail* CopyRDOMail(IRDOMail* dispatchDst, IRDOMail* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOMailEvents* CopyRDOMailEvents(IRDOMailEvents* get, IRDOMailEvents* dispatchSrc)
+	internal static unsafe IRDOMailEvents* CopyRDOMailEvents(IRDOMailEvents* dispatchDst, IRDOMailEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOExchangePublicFoldersStore* CopyRDOExchangePublicFoldersStore(IRDOExchangePublicFoldersStore* get, IRDOExchangePublicFoldersStore* dispatchSrc)
+	internal static unsafe IRDOExchangePublicFoldersStore* CopyRDOExchangePublicFoldersStore(IRDOExchangePublicFoldersStore* dispatchDst, IRDOExchangePublicFoldersStore* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOItems* CopyRDOItems(IRDOItems* get, IRDOItems* dispatchSrc)
+	internal static unsafe IRDOItems* CopyRDOItems(IRDOItems* dispatchDst, IRDOItems* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOItemsEvents* CopyRDOItemsEvents(IRDOItemsEvents* get, IRDOItemsEvents* dispatchSrc)
+	internal static unsafe IRDOItemsEvents* CopyRDOItemsEvents(IRDOItemsEvents* dispatchDst, IRDOItemsEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFolders* CopyRDOFolders(IRDOFolders* get, IRDOFolders* dispatchSrc)
+	internal static unsafe IRDOFolders* CopyRDOFolders(IRDOFolders* dispatchDst, IRDOFolders* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFoldersEvents* CopyRDOFoldersEvents(IRDOFoldersEvents* get, IRDOFoldersEvents* dispatchSrc)
+	internal static unsafe IRDOFoldersEvents* CopyRDOFoldersEvents(IRDOFoldersEvents* dispatchDst, IRDOFoldersEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
@@ -481,112 +483,112 @@ internal partial class Module1
 	/// Picking the wrong one of a pair fails to compile rather than copying the wrong wrapper,
 	/// which keeps the unchecked cast inside the helper as the only unchecked step.
 	/// </summary>
-	internal static unsafe IRDOAttachments* CopyRDOAttachments(IRDOAttachments* get, IRDOAttachments* dispatchSrc)
+	internal static unsafe IRDOAttachments* CopyRDOAttachments(IRDOAttachments* dispatchDst, IRDOAttachments* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAttachment* CopyRDOAttachment(IRDOAttachment* get, IRDOAttachment* dispatchSrc)
+	internal static unsafe IRDOAttachment* CopyRDOAttachment(IRDOAttachment* dispatchDst, IRDOAttachment* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDORecipients* CopyRDORecipients(IRDORecipients* get, IRDORecipients* dispatchSrc)
+	internal static unsafe IRDORecipients* CopyRDORecipients(IRDORecipients* dispatchDst, IRDORecipients* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDORecipient* CopyRDORecipient(IRDORecipient* get, IRDORecipient* dispatchSrc)
+	internal static unsafe IRDORecipient* CopyRDORecipient(IRDORecipient* dispatchDst, IRDORecipient* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressEntry* CopyRDOAddressEntry(IRDOAddressEntry* get, IRDOAddressEntry* dispatchSrc)
+	internal static unsafe IRDOAddressEntry* CopyRDOAddressEntry(IRDOAddressEntry* dispatchDst, IRDOAddressEntry* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressEntries* CopyRDOAddressEntries(IRDOAddressEntries* get, IRDOAddressEntries* dispatchSrc)
+	internal static unsafe IRDOAddressEntries* CopyRDOAddressEntries(IRDOAddressEntries* dispatchDst, IRDOAddressEntries* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressList* CopyRDOAddressList(IRDOAddressList* get, IRDOAddressList* dispatchSrc)
+	internal static unsafe IRDOAddressList* CopyRDOAddressList(IRDOAddressList* dispatchDst, IRDOAddressList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressLists* CopyRDOAddressLists(IRDOAddressLists* get, IRDOAddressLists* dispatchSrc)
+	internal static unsafe IRDOAddressLists* CopyRDOAddressLists(IRDOAddressLists* dispatchDst, IRDOAddressLists* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAddressBookSearchPath* CopyRDOAddressBookSearchPath(IRDOAddressBookSearchPath* get, IRDOAddressBookSearchPath* dispatchSrc)
+	internal static unsafe IRDOAddressBookSearchPath* CopyRDOAddressBookSearchPath(IRDOAddressBookSearchPath* dispatchDst, IRDOAddressBookSearchPath* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDODeletedItems* CopyRDODeletedItems(IRDODeletedItems* get, IRDODeletedItems* dispatchSrc)
+	internal static unsafe IRDODeletedItems* CopyRDODeletedItems(IRDODeletedItems* dispatchDst, IRDODeletedItems* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOSearchFolder* CopyRDOSearchFolder(IRDOSearchFolder* get, IRDOSearchFolder* dispatchSrc)
+	internal static unsafe IRDOSearchFolder* CopyRDOSearchFolder(IRDOSearchFolder* dispatchDst, IRDOSearchFolder* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFolderSearchCriteria* CopyRDOFolderSearchCriteria(IRDOFolderSearchCriteria* get, IRDOFolderSearchCriteria* dispatchSrc)
+	internal static unsafe IRDOFolderSearchCriteria* CopyRDOFolderSearchCriteria(IRDOFolderSearchCriteria* dispatchDst, IRDOFolderSearchCriteria* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOSearchContainersList* CopyRDOSearchContainersList(IRDOSearchContainersList* get, IRDOSearchContainersList* dispatchSrc)
+	internal static unsafe IRDOSearchContainersList* CopyRDOSearchContainersList(IRDOSearchContainersList* dispatchDst, IRDOSearchContainersList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOACL* CopyRDOACL(IRDOACL* get, IRDOACL* dispatchSrc)
+	internal static unsafe IRDOACL* CopyRDOACL(IRDOACL* dispatchDst, IRDOACL* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOACE* CopyRDOACE(IRDOACE* get, IRDOACE* dispatchSrc)
+	internal static unsafe IRDOACE* CopyRDOACE(IRDOACE* dispatchDst, IRDOACE* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOOutOfOfficeAssistant* CopyRDOOutOfOfficeAssistant(IRDOOutOfOfficeAssistant* get, IRDOOutOfOfficeAssistant* dispatchSrc)
+	internal static unsafe IRDOOutOfOfficeAssistant* CopyRDOOutOfOfficeAssistant(IRDOOutOfOfficeAssistant* dispatchDst, IRDOOutOfOfficeAssistant* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOReminders* CopyRDOReminders(IRDOReminders* get, IRDOReminders* dispatchSrc)
+	internal static unsafe IRDOReminders* CopyRDOReminders(IRDOReminders* dispatchDst, IRDOReminders* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOReminder* CopyRDOReminder(IRDOReminder* get, IRDOReminder* dispatchSrc)
+	internal static unsafe IRDOReminder* CopyRDOReminder(IRDOReminder* dispatchDst, IRDOReminder* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
@@ -594,138 +596,138 @@ internal partial class Module1
 	/// through CopyRDOAccount would need an explicit cast and would lose the compile-time check
 	/// that target and source match.
 	/// </summary>
-	internal static unsafe IRDOAccounts* CopyRDOAccounts(IRDOAccounts* get, IRDOAccounts* dispatchSrc)
+	internal static unsafe IRDOAccounts* CopyRDOAccounts(IRDOAccounts* dispatchDst, IRDOAccounts* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAccountsEvents* CopyRDOAccountsEvents(IRDOAccountsEvents* get, IRDOAccountsEvents* dispatchSrc)
+	internal static unsafe IRDOAccountsEvents* CopyRDOAccountsEvents(IRDOAccountsEvents* dispatchDst, IRDOAccountsEvents* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAccount* CopyRDOAccount(IRDOAccount* get, IRDOAccount* dispatchSrc)
+	internal static unsafe IRDOAccount* CopyRDOAccount(IRDOAccount* dispatchDst, IRDOAccount* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOPOP3Account* CopyRDOPOP3Account(IRDOPOP3Account* get, IRDOPOP3Account* dispatchSrc)
+	internal static unsafe IRDOPOP3Account* CopyRDOPOP3Account(IRDOPOP3Account* dispatchDst, IRDOPOP3Account* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOMAPIAccount* CopyRDOMAPIAccount(IRDOMAPIAccount* get, IRDOMAPIAccount* dispatchSrc)
+	internal static unsafe IRDOMAPIAccount* CopyRDOMAPIAccount(IRDOMAPIAccount* dispatchDst, IRDOMAPIAccount* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOIMAPAccount* CopyRDOIMAPAccount(IRDOIMAPAccount* get, IRDOIMAPAccount* dispatchSrc)
+	internal static unsafe IRDOIMAPAccount* CopyRDOIMAPAccount(IRDOIMAPAccount* dispatchDst, IRDOIMAPAccount* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOHTTPAccount* CopyRDOHTTPAccount(IRDOHTTPAccount* get, IRDOHTTPAccount* dispatchSrc)
+	internal static unsafe IRDOHTTPAccount* CopyRDOHTTPAccount(IRDOHTTPAccount* dispatchDst, IRDOHTTPAccount* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOLDAPAccount* CopyRDOLDAPAccount(IRDOLDAPAccount* get, IRDOLDAPAccount* dispatchSrc)
+	internal static unsafe IRDOLDAPAccount* CopyRDOLDAPAccount(IRDOLDAPAccount* dispatchDst, IRDOLDAPAccount* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOAccountOrderList* CopyRDOAccountOrderList(IRDOAccountOrderList* get, IRDOAccountOrderList* dispatchSrc)
+	internal static unsafe IRDOAccountOrderList* CopyRDOAccountOrderList(IRDOAccountOrderList* dispatchDst, IRDOAccountOrderList* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDODistListItem* CopyRDODistListItem(IRDODistListItem* get, IRDODistListItem* dispatchSrc)
+	internal static unsafe IRDODistListItem* CopyRDODistListItem(IRDODistListItem* dispatchDst, IRDODistListItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOContactItem* CopyRDOContactItem(IRDOContactItem* get, IRDOContactItem* dispatchSrc)
+	internal static unsafe IRDOContactItem* CopyRDOContactItem(IRDOContactItem* dispatchDst, IRDOContactItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
 	/// IRDOFolder2 has its own helper apart from IRDOFolder. A folder wrapper must be copied with
 	/// the helper matching its declared type.
 	/// </summary>
-	internal static unsafe IRDOFolder2* CopyRDOFolder2(IRDOFolder2* get, IRDOFolder2* dispatchSrc)
+	internal static unsafe IRDOFolder2* CopyRDOFolder2(IRDOFolder2* dispatchDst, IRDOFolder2* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDONoteItem* CopyRDONoteItem(IRDONoteItem* get, IRDONoteItem* dispatchSrc)
+	internal static unsafe IRDONoteItem* CopyRDONoteItem(IRDONoteItem* dispatchDst, IRDONoteItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOPostItem* CopyRDOPostItem(IRDOPostItem* get, IRDOPostItem* dispatchSrc)
+	internal static unsafe IRDOPostItem* CopyRDOPostItem(IRDOPostItem* dispatchDst, IRDOPostItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOLinks* CopyRDOLinks(IRDOLinks* get, IRDOLinks* dispatchSrc)
+	internal static unsafe IRDOLinks* CopyRDOLinks(IRDOLinks* dispatchDst, IRDOLinks* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOLink* CopyRDOLink(IRDOLink* get, IRDOLink* dispatchSrc)
+	internal static unsafe IRDOLink* CopyRDOLink(IRDOLink* dispatchDst, IRDOLink* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOTaskItem* CopyRDOTaskItem(IRDOTaskItem* get, IRDOTaskItem* dispatchSrc)
+	internal static unsafe IRDOTaskItem* CopyRDOTaskItem(IRDOTaskItem* dispatchDst, IRDOTaskItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDORecurrencePattern* CopyRDORecurrencePattern(IRDORecurrencePattern* get, IRDORecurrencePattern* dispatchSrc)
+	internal static unsafe IRDORecurrencePattern* CopyRDORecurrencePattern(IRDORecurrencePattern* dispatchDst, IRDORecurrencePattern* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOReportItem* CopyRDOReportItem(IRDOReportItem* get, IRDOReportItem* dispatchSrc)
+	internal static unsafe IRDOReportItem* CopyRDOReportItem(IRDOReportItem* dispatchDst, IRDOReportItem* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
-	internal static unsafe IRDOFolderFields* CopyRDOFolderFields(IRDOFolderFields* get, IRDOFolderFields* dispatchSrc)
+	internal static unsafe IRDOFolderFields* CopyRDOFolderFields(IRDOFolderFields* dispatchDst, IRDOFolderFields* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 	/// <summary>
-	/// Like every helper here, this one returns nothing but get and reports no failure itself. Any
-	/// error from the copy can only surface from inside onj.
+	/// Like every helper here, this one returns nothing but dispatchDst and reports no failure
+	/// itself. Any error from the copy can only surface from inside CopyDispatchDriver.
 	/// </summary>
-	internal static unsafe IRDOFolderField* CopyRDOFolderField(IRDOFolderField* get, IRDOFolderField* dispatchSrc)
+	internal static unsafe IRDOFolderField* CopyRDOFolderField(IRDOFolderField* dispatchDst, IRDOFolderField* dispatchSrc)
 	{
-		Module1.onj((COleDispatchDriver*) get, (COleDispatchDriver*) dispatchSrc);
-		return get;
+		Module1.CopyDispatchDriver((COleDispatchDriver*) dispatchDst, (COleDispatchDriver*) dispatchSrc);
+		return dispatchDst;
 	}
 
 }

@@ -1,5 +1,6 @@
 // Stands in for MFC's COleDispatchDriver, which does not exist off Windows: the driver's dispatch
-// pointer and whether it releases it, and Module1.onj, which copies one driver into another.
+// pointer and whether it releases it, and Module1.CopyDispatchDriver, which copies one driver into
+// another.
 using System;
 using System.Runtime.InteropServices;
 
@@ -19,28 +20,28 @@ internal struct COleDispatchDriver
 internal partial class Module1
 {
 	/// <summary>
-	/// Copies dispatchSrc into get and returns get. The target takes the source's pointer with a
-	/// reference of its own, gives up the pointer it held where it was releasing it, and releases the
-	/// new one from then on. A driver copied into itself is left as it is.
+	/// Copies dispatchSrc into dispatchDst and returns dispatchDst. The target takes the source's
+	/// pointer with a reference of its own, gives up the pointer it held where it was releasing it,
+	/// and releases the new one from then on. A driver copied into itself is left as it is.
 	/// </summary>
-	internal static unsafe COleDispatchDriver* onj(COleDispatchDriver* get, COleDispatchDriver* dispatchSrc)
+	internal static unsafe COleDispatchDriver* CopyDispatchDriver(COleDispatchDriver* dispatchDst, COleDispatchDriver* dispatchSrc)
 	{
-		if (get != dispatchSrc)
+		if (dispatchDst != dispatchSrc)
 		{
-			IntPtr previous = get->Dispatch;
+			IntPtr previous = dispatchDst->Dispatch;
 			// The new reference is taken before the old one is released, so a target that already
 			// holds the source's object never lets it go.
 			if (dispatchSrc->Dispatch != IntPtr.Zero)
 			{
 				Marshal.AddRef(dispatchSrc->Dispatch);
 			}
-			if (get->AutoRelease && previous != IntPtr.Zero)
+			if (dispatchDst->AutoRelease && previous != IntPtr.Zero)
 			{
 				Marshal.Release(previous);
 			}
-			get->Dispatch = dispatchSrc->Dispatch;
-			get->AutoRelease = true;
+			dispatchDst->Dispatch = dispatchSrc->Dispatch;
+			dispatchDst->AutoRelease = true;
 		}
-		return get;
+		return dispatchDst;
 	}
 }
