@@ -55,11 +55,7 @@ namespace ConnectionDLL
 				{
 					if(TokenResponse.ErrorException != null )
                     {
-						string errMsg = TokenResponse.ErrorException.Message;
-						bool bret = string.IsNullOrEmpty(errMsg);
-						// The exception text read above is replaced by the response's own error
-						// message, which is the one reported.
-						errMsg = TokenResponse.ErrorMessage;
+						string errMsg = TokenResponse.ErrorMessage;
 						if (!string.IsNullOrEmpty(errMsg))
 						{
 							strError = errMsg;
@@ -89,7 +85,7 @@ namespace ConnectionDLL
 			}
 			catch (System.Exception exp)
 			{
-				strError = exp.Message.ToString();
+				strError = exp.Message;
 				return "";
 			}
 
@@ -125,9 +121,7 @@ namespace ConnectionDLL
 				{
 					if (TokenResponse.ErrorException != null)
 					{
-						string errMsg = TokenResponse.ErrorException.Message;
-						bool bret = string.IsNullOrEmpty(errMsg);
-						errMsg = TokenResponse.ErrorMessage;
+						string errMsg = TokenResponse.ErrorMessage;
 						if (!string.IsNullOrEmpty(errMsg))
 						{
 							strError = errMsg;
@@ -155,7 +149,7 @@ namespace ConnectionDLL
 			}
 			catch (System.Exception exp)
 			{
-				strError = exp.Message.ToString();
+				strError = exp.Message;
 				return "";
 			}
 
@@ -251,7 +245,7 @@ namespace ConnectionDLL
 		/// strNameGroupList. Returns the next page link, or an empty string on a non-OK status or
 		/// any exception, which stops the caller's loop.
 		/// </summary>
-		public string GetUserOneDriveList(string strSrcH, string strNextLink, ref string strNameGroupList)
+		public string GetUserOneDriveList(string strAccessTokenH, string strNextLink, ref string strNameGroupList)
 		{
 			string strNext = "";
 			try
@@ -262,9 +256,9 @@ namespace ConnectionDLL
 				OdClient.Timeout = 300000;
 				var ODRequest = new RestRequest(Method.GET);
 				ODRequest.AddHeader("Content-Type", "application/json");
-				// strSrcH must already carry the "Bearer " prefix, since it is sent as the header
-				// unchanged.
-				ODRequest.AddHeader("Authorization", strSrcH);
+				// strAccessTokenH must already carry the "Bearer " prefix, since it is sent as the
+				// header unchanged.
+				ODRequest.AddHeader("Authorization", strAccessTokenH);
 
 				var ODResponse = OdClient.Execute(ODRequest);
 
@@ -276,18 +270,16 @@ namespace ConnectionDLL
 					strNext = info.OdataNextLink;
 					foreach (var item in info.value)
 					{
-						var displayName = item.displayName;
-						strNameGroupList += displayName;
+						strNameGroupList += item.displayName;
 						strNameGroupList += UserSeperator;
 						// The sign-in name is written rather than the mail property, because users
 						// without a mailbox can still have a sign-in name.
-						var mail = item.userPrincipalName;
-						strNameGroupList += mail;
+						strNameGroupList += item.userPrincipalName;
 						strNameGroupList += "\r\n";
 					}
 				}
 			}
-			catch(Exception e)
+			catch
 			{
 			}
 
@@ -304,12 +296,11 @@ namespace ConnectionDLL
 		public string GetOneDriveUsers(ref string strTenantId, ref string strClientId, ref string strClientSecret, ref string stringFilePath)
 		{
 			string errorMessage = "";
-			string fullPath = stringFilePath;
 			
 			try
 			{
-				int lastSlash = fullPath.LastIndexOf('\\');
-				string firstPath = fullPath.Substring(0, lastSlash + 1);
+				int lastSlash = stringFilePath.LastIndexOf('\\');
+				string firstPath = stringFilePath.Substring(0, lastSlash + 1);
 				string fileName = "Connection.txt";
 				string targetPath = firstPath + fileName;
 				File.AppendAllText(targetPath, "GetOneDriveUsers");
@@ -349,11 +340,9 @@ namespace ConnectionDLL
 					string strNext = info.OdataNextLink;
 					foreach (var item in info.value)
 					{
-						var displayName = item.displayName;
-						strNameGroupList += displayName;
+						strNameGroupList += item.displayName;
 						strNameGroupList += UserSeperator;
-						var mail = item.userPrincipalName;
-						strNameGroupList += mail;
+						strNameGroupList += item.userPrincipalName;
 						strNameGroupList += "\r\n";
 					}
 
@@ -380,7 +369,7 @@ namespace ConnectionDLL
 
 			catch (System.Exception exp)
 			{
-				errorMessage = exp.Message.ToString();
+				errorMessage = exp.Message;
 			}
 
 			return errorMessage;
@@ -390,7 +379,7 @@ namespace ConnectionDLL
 		/// Group equivalent of GetUserOneDriveList. It writes "displayName&lt;GRPSEP&gt;mail" lines
 		/// and returns an empty string on any failure.
 		/// </summary>
-		public string GetGroupList(string strAccessToken, string strNextLink, ref string strNameGroupList)
+		public string GetGroupList(string strAccessTokenH, string strNextLink, ref string strNameGroupList)
 		{
 			string strNext = "";
 			try
@@ -400,7 +389,7 @@ namespace ConnectionDLL
 				var GrRequest = new RestRequest(Method.GET);
 
 				GrRequest.AddHeader("Content-Type", "application/json");
-				GrRequest.AddHeader("Authorization", strAccessToken);
+				GrRequest.AddHeader("Authorization", strAccessTokenH);
 				var GrResponse = GrClient.Execute(GrRequest);
 
 				if (GrResponse.StatusCode == HttpStatusCode.OK)
@@ -410,13 +399,11 @@ namespace ConnectionDLL
 					strNext = info.OdataNextLink;
 					foreach (var item in info.value)
 					{
-						var displayName = item.displayName;
-						strNameGroupList += displayName;
+						strNameGroupList += item.displayName;
 						strNameGroupList += GroupSeperator;
 						// A group without a mailbox has a null mail value, which appends nothing,
 						// so the line ends right after the separator.
-						var mail = item.mail;
-						strNameGroupList += mail;
+						strNameGroupList += item.mail;
 						strNameGroupList += "\r\n";
 					}
 				}
@@ -466,11 +453,9 @@ namespace ConnectionDLL
 					string strNext = info.OdataNextLink;
 					foreach (var item in info.value)
 					{
-						var displayName = item.displayName;
-						strNameGroupList += displayName;
+						strNameGroupList += item.displayName;
 						strNameGroupList += GroupSeperator;
-						var mail = item.mail;
-						strNameGroupList += mail;
+						strNameGroupList += item.mail;
 						strNameGroupList += "\r\n";
 					}
 
@@ -492,7 +477,7 @@ namespace ConnectionDLL
 
 			catch (System.Exception exp)
 			{
-				errorMessage = exp.Message.ToString();
+				errorMessage = exp.Message;
 			}
 
 			return errorMessage;
